@@ -35,9 +35,9 @@ namespace NumericTestProject {
             NumericAlgorithm NA = new NumericAlgorithm();
             List<double> numbers = new List<double>(Enumerable.Range(0, 50).Select(n => (double)n));
 
-            // Range(0, 50) gives the 50 values 0 to 49. With an even count the test expects 25,
-            // the value at index 25 of the sorted list, not the average of 24 and 25.
-            double expected = 25;
+            // Range(0, 50) gives the 50 values 0 to 49. With an even count the median is
+            // the average of the two middle values, 24 and 25.
+            double expected = 24.5;
             double actual = NA.Median(numbers);
             Assert.AreEqual(expected, actual);
         }
@@ -54,7 +54,7 @@ namespace NumericTestProject {
             List<double> values = new List<double>(Enumerable.Range(0, 50).Select(n => (double)n).Reverse());
             // The copy is taken before the call, so it records the caller's original order.
             List<double> preCopy = new List<double>(values);
-            double expected = 25;
+            double expected = 24.5;
             double actual = NA.Median(values);
             Assert.AreEqual(expected, actual);
             // Median must leave the caller's list unchanged, even though it has to find the middle
@@ -62,6 +62,20 @@ namespace NumericTestProject {
             Assert.IsTrue(Enumerable.SequenceEqual(values, preCopy));
         }
 
+
+        /// <summary>
+        /// Test for the median of an odd count of unsorted values
+        ///</summary>
+        [TestMethod()]
+        public void MedianOddUnsortedTest() {
+            NumericAlgorithm NA = new NumericAlgorithm();
+            List<double> numbers = new List<double> { 5, 1, 3 };
+
+            // With an odd count the median is the middle value once sorted.
+            double expected = 3;
+            double actual = NA.Median(numbers);
+            Assert.AreEqual(expected, actual);
+        }
 
         [TestMethod()]
         public void EmptySequenceMedian() {

@@ -43,9 +43,9 @@ namespace NumericTestProject
             NumericAlgorithm target = new NumericAlgorithm();
             // The input is the 50 values 0 to 49, whose mean is 24.5.
             List<double> values = new List<double>(Enumerable.Range(0, 50).Select(n => (double)n));
-            // This exact value is what Variance must return for this input. Exact equality is
-            // used, so any change in how the result is computed or rounded fails the test.
-            double expected = 1437.5;
+            // Their sample variance is 10412.5 / 49 = 212.5, exact in double, so exact equality
+            // is used.
+            double expected = 212.5;
             double actual = target.Variance(values);
             Assert.AreEqual(expected, actual);
         }
